@@ -15,10 +15,7 @@ public class ResourceTests
 	[Fact]
 	public void ClassConstructorsRunThroughTheRuntime()
 	{
-		Assert.Null(Record.Exception(() =>
-		{
-			foreach (var type in new[] { typeof(Resource), typeof(Resource.Style), typeof(Resource.Xml) })
-				RuntimeHelpers.RunClassConstructor(type.TypeHandle);
-		}));
+		foreach (var type in new[] { typeof(Resource), typeof(Resource.Style), typeof(Resource.Xml) })
+			RuntimeHelpers.RunClassConstructor(type.TypeHandle);
 	}
 }
